@@ -20,6 +20,7 @@ public class DaldaLorInApps : MonoBehaviour {
 
 	// Use this for initialization
 	void Start () {
+		GoogleIABManager.purchaseSucceededEvent += purchaseSucessEvent;
 	}
 
     public void purchaseSucessEvent(GooglePurchase purchase)
