@@ -8,7 +8,7 @@ static class Example
 		var walk = new Walk { Pos1 = new Transform(), Pos2 = new Transform { position = new Vector3 { x = 2 } } };
 		var rear = new RearLookAt { target = walk.transform };
 		rear.transform.position = new Vector3 { x = 1, z = -2 };
-		var arrow = new ArrowPanelAnimation { StartAnimation = true, ToLeft = true };
+		var arrow = new ArrowPanelAnimation { StartAnimation = true, ToLeft = true, AnimationSpeed = 3 };
 		new DaldaLorAdsManager();
 		new DaldaLorInApps { allSkus = new[] { "ads", "bikes", "both", "levels", "coins", "gems" } };
 		for (int i = 0; i < 10; i++)

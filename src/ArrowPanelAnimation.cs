@@ -11,8 +11,8 @@ public class ArrowPanelAnimation : MonoBehaviour {
 		
 		if(StartAnimation == true)
 		{
-			// Recomputed from Time.time every step, so the reset below never carries over.
-			offset = Time.time * AnimationSpeed;
+			// Wrapped at 10, as the reset below does.
+			offset = Time.time * AnimationSpeed % 10;
 			
 			if(ToLeft == true)
 			{
