@@ -15,8 +15,11 @@ public struct Vector3
 	public static Vector3 operator -(Vector3 a, Vector3 b) => Of(a.V - b.V);
 	public static bool operator ==(Vector3 a, Vector3 b) => (a - b).V.Length() < 1e-5f;
 	public static bool operator !=(Vector3 a, Vector3 b) => !(a == b);
-	public static Vector3 MoveTowards(Vector3 from, Vector3 to, float step) =>
-		(to - from).V.Length() <= step ? to : Of(from.V + N.Vector3.Normalize((to - from).V) * step);
+	public static Vector3 MoveTowards(Vector3 from, Vector3 to, float step)
+	{
+		var d = (to - from).V;
+		return d.Length() <= step ? to : Of(from.V + N.Vector3.Normalize(d) * step);
+	}
 }
 
 public record struct Quaternion(float x, float y, float z, float w)
