@@ -9,7 +9,6 @@ public class RearLookAt : MonoBehaviour
 			// Direction runs from target to this object, so the forward axis points away from the
 			// target; mixes local positions.
 			var dir = transform.localPosition - target.localPosition;
-			var rot = Quaternion.LookRotation (dir);
-			transform.localRotation = rot;
+			transform.localRotation = Quaternion.LookRotation (dir);
 	}
 }
