@@ -9,7 +9,7 @@ public class Walk : MonoBehaviour
 	
 	void Start()
 	{
-		Target = Pos2.transform.position;
+		Target = Pos2.position;
 	}
 
 	void Update()

@@ -37,7 +37,6 @@ public class Transform
 	public Quaternion rotation;
 	public ref Vector3 localPosition => ref position;
 	public ref Quaternion localRotation => ref rotation;
-	public Transform transform => this;
 	public void LookAt(Vector3 target) => rotation = Quaternion.LookRotation(target - position);
 }
 
